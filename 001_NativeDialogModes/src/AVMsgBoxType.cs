@@ -1,0 +1,8 @@
+/// <summary>
+/// Different types of messagebox that we have.
+/// </summary>
+public enum AVMsgBoxType
+{	
+	YES_NO,
+	OK,
+}

@@ -1,0 +1,2 @@
+// Called when the server responds with the adcreative data
+public delegate void EventAdData();

@@ -1,0 +1,2 @@
+// Called when the image is downloaded
+public delegate void EventAdImage( string slotId );

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// QuitToMainMenu ends the run without an obstacle hit.
+/// </summary>
+public enum PlayerDeathReason
+{
+	Obstacle,
+	QuitToMainMenu,
+}
