@@ -40,17 +40,16 @@ public static class Player
     public static string RunFrame(List<GameObject> scene, string line)
     {
         string[] words = line.Split(' ', 2);
-        EventType type = words[0] == "click" ? EventType.MouseDown : words[0] == "move" ? EventType.MouseMove : EventType.KeyDown;
         Input.inputString = string.Empty;
-        if (words.Length < 2 || (type == EventType.KeyDown && words[0] != "type"))
+        EventType type;
+        switch (words.Length < 2 ? string.Empty : words[0])
         {
-            return "unknown input: " + line + "\n";
+            case "click": type = EventType.MouseDown; break;
+            case "move":  type = EventType.MouseMove; break;
+            case "type":  type = EventType.KeyDown; Input.inputString = words[1].Replace("\\b", "\b"); break;
+            default:      return "unknown input: " + line + "\n";
         }
-        if (type == EventType.KeyDown)
-        {
-            Input.inputString = words[1].Replace("\\b", "\b");
-        }
-        else
+        if (type != EventType.KeyDown)
         {
             string[] xy = words[1].Split(' ');
             Input.s_GUIMouse = new Vector2(float.Parse(xy[0], CultureInfo.InvariantCulture), float.Parse(xy[1], CultureInfo.InvariantCulture));

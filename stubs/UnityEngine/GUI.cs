@@ -120,7 +120,7 @@ namespace UnityEngine
         {
             public  bool        Horizontal;
             public  Vector2     Origin;
-            public  float       Left, X, Y, Width, Height;
+            public  float       X, Y, Width, Height;
         }
 
         internal const float    Spacing = 4f;
@@ -133,7 +133,7 @@ namespace UnityEngine
         internal static void Push(bool horizontal, Vector2 origin, float left, float top, float width)
         {
             s_Groups.Push(s_Group);
-            s_Group = new Group { Horizontal = horizontal, Origin = origin, Left = left, X = left, Y = top, Width = width };
+            s_Group = new Group { Horizontal = horizontal, Origin = origin, X = left, Y = top, Width = width };
         }
 
         internal static Group Pop()

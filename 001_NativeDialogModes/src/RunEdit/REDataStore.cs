@@ -36,11 +36,12 @@ namespace RunEdit
         List<T>                             Load<T>(bool isTile)
         {
             List<T> list            = new List<T>();
-            if (Directory.Exists(GetFolder(isTile)) == false)
+            string folder           = GetFolder(isTile);
+            if (Directory.Exists(folder) == false)
             {
                 return list;
             }
-            string[] files          = Directory.GetFiles(GetFolder(isTile), "*.xml");
+            string[] files          = Directory.GetFiles(folder, "*.xml");
             Array.Sort(files, StringComparer.Ordinal);
             XmlSerializer serializer = new XmlSerializer(typeof(T));
             foreach (string file in files)
