@@ -11,6 +11,6 @@ public class LifeBar : MonoBehaviour
     public void Update()
     {
         // InverseLerp clamps, so a cursor past either screen edge gives 0 or 1.
-        this.renderer.material.SetFloat("_Cutoff", Mathf.InverseLerp(0f, (float) Screen.width, Input.mousePosition.x));
+        this.renderer.material.SetFloat("_Cutoff", Mathf.InverseLerp(0f, Screen.width, Input.mousePosition.x));
     }
 }
