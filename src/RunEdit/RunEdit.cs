@@ -21,7 +21,7 @@ namespace RunEdit
         public  SegmentExplorerWindow()
         {
             m_WindowName            = "Segment Explorer";
-            m_WindowRect            = new Rect(75f, Screen.height - 400, 270, 400);
+            m_WindowRect            = new Rect(RESettings.ToolboxWidth, Screen.height - RESettings.ExplorerHeight, RESettings.ExplorerWidth, RESettings.ExplorerHeight);
             m_DragAreaRect          = new Rect(0f, 0f, 245.0f, 28.0f);
             UpdateCloseButtonRect();
             
@@ -183,7 +183,7 @@ namespace RunEdit
         public  TileExplorerWindow()
         {
             m_WindowName            = "Tile Explorer";
-            m_WindowRect            = new Rect(75f, Screen.height - 400, 270, 400);
+            m_WindowRect            = new Rect(RESettings.ToolboxWidth, Screen.height - RESettings.ExplorerHeight, RESettings.ExplorerWidth, RESettings.ExplorerHeight);
             m_DragAreaRect          = new Rect(0f, 0f, 245.0f, 28.0f);
             UpdateCloseButtonRect();
             
